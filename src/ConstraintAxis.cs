@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/**
+ * Constraint axis enum
+ */
+[System.Serializable]
+public enum ConstraintAxis 
+{
+	X,
+	Y,
+	Z
+}
