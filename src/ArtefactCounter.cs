@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ArtefactCounter : MonoBehaviour {
+
+	// The artefacts' shared count, lowered by ArtefactPicker1.pickup.
+	public static int mainCount;
+}

@@ -1,0 +1,4 @@
+// The scripts' own namespace, which many of them import; it holds no type.
+namespace AssemblyCSharp
+{
+}
