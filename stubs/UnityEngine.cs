@@ -280,33 +280,21 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>There is no renderer: a colour and a rectangle keep nothing.</summary>
 	public struct Color
 	{
-		public float r, g, b, a;
-
 		public Color(float r, float g, float b, float a)
 		{
-			this.r = r;
-			this.g = g;
-			this.b = b;
-			this.a = a;
 		}
 	}
 
 	public struct Rect
 	{
-		public float x, y, width, height;
-
 		public Rect(float x, float y, float width, float height)
 		{
-			this.x = x;
-			this.y = y;
-			this.width = width;
-			this.height = height;
 		}
 	}
 
-	/// <summary>There is no renderer: drawing keeps nothing.</summary>
 	public static class GUI
 	{
 		public static Color color;
