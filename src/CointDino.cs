@@ -28,7 +28,7 @@ public virtual void Start ()
 public virtual IEnumerator picap ()
 {
 			yield return new WaitForSeconds(2f);
-			Bottle+= Coints;
+			Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 			audioEnter.GetComponent<AudioSource>().clip = pickSound;
 			audioEnter.Play();
 			PlayerPrefs.SetInt("CountB", Bottle);

@@ -10,14 +10,14 @@ public class LevelWin1B : MonoBehaviour {
 	
 	// Use this for initialization
 	public void Start () {
-		// The reward is added to this value read at Start: CountB 10 and Coints 5 saves 15.
+		// The reward is added to "CountB" as saved at the win: CountB 10 and Coints 5 saves 15.
 		Bottle = PlayerPrefs.GetInt("CountB");
 	}
 
 	public	IEnumerator win(){
 		// The flag limits the reward to the first win; later wins only fade to "Brifing".
 		if(PlayerPrefs.GetInt("NewBraconer2Save") == 0){
-			Bottle += this.Coints;
+			Bottle = PlayerPrefs.GetInt("CountB") + this.Coints;
 			audioEnter.audio.clip = pickSound;
 			audioEnter.Play ();
 			PlayerPrefs.SetInt("CountB", Bottle);

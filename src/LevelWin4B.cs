@@ -24,7 +24,7 @@ Bottle = PlayerPrefs.GetInt("CountB");
 public virtual IEnumerator win ()
 {
 				if (PlayerPrefs.GetInt("NewBraconer5Save") == 0) {
-						Bottle+= Coints;
+						Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 						audioEnter.GetComponent<AudioSource>().clip = pickSound;
 						audioEnter.Play();
 						PlayerPrefs.SetInt("CountB", Bottle);

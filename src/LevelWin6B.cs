@@ -22,7 +22,7 @@ public virtual IEnumerator win ()
 				// Reward guard: Coints go to "CountB" only on the first win, when
 				// "NewBraconer7Save" is still 0.
 				if (PlayerPrefs.GetInt("NewBraconer7Save") == 0) {
-						Bottle+= Coints;
+						Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 						audioEnter.GetComponent<AudioSource>().clip = pickSound;
 						audioEnter.Play();
 						PlayerPrefs.SetInt("CountB", Bottle);

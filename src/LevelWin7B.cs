@@ -22,7 +22,7 @@ public virtual IEnumerator win ()
 				// First-win-only reward controlled by "NewBraconer8Save"; later wins only fade out
 				// and load the briefing scene.
 				if (PlayerPrefs.GetInt("NewBraconer8Save") == 0) {
-						Bottle+= Coints;
+						Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 						audioEnter.GetComponent<AudioSource>().clip = pickSound;
 						audioEnter.Play();
 						PlayerPrefs.SetInt("CountB", Bottle);

@@ -22,7 +22,7 @@ public virtual IEnumerator win ()
 				// Reward given once per save under "NewBraconer9Save"; the flag is written right
 				// after "CountB".
 				if (PlayerPrefs.GetInt("NewBraconer9Save") == 0) {
-						Bottle+= Coints;
+						Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 						audioEnter.GetComponent<AudioSource>().clip = pickSound;
 						audioEnter.Play();
 						PlayerPrefs.SetInt("CountB", Bottle);

@@ -22,7 +22,7 @@ public virtual IEnumerator win ()
 				// One-time reward under "NewBraconer10Save"; every later win just fades out and
 				// returns to the briefing scene after 1 second.
 				if (PlayerPrefs.GetInt("NewBraconer10Save") == 0) {
-						Bottle+= Coints;
+						Bottle = PlayerPrefs.GetInt("CountB") + Coints;
 						audioEnter.GetComponent<AudioSource>().clip = pickSound;
 						audioEnter.Play();
 						PlayerPrefs.SetInt("CountB", Bottle);

@@ -113,6 +113,7 @@ public class HuntTests : SceneTest
 		coin.ih = 5;
 		var reward = Host.Attach<CointDino>();
 		reward.Coints = 100;
+		Host.Attach<CointDino>().Coints = 100;
 		Host.Run(0.5f);
 		Assert.Equal("1045", label.BottleCount.text);
 		Assert.Equal(new[] { coin.pickSound }, coin.audioEnter.played);
@@ -122,13 +123,13 @@ public class HuntTests : SceneTest
 		Host.Run(1);
 		Assert.Equal(1045, PlayerPrefs.GetInt("CountB"));
 		Host.Run(0.5f);
-		Assert.Equal(1145, PlayerPrefs.GetInt("CountB"));
+		Assert.Equal(1245, PlayerPrefs.GetInt("CountB"));
 		Assert.Equal(new[] { reward.pickSound }, reward.audioEnter.played);
 		Host.Run(1.5f);
 		Assert.False(reward.gameObject.destroyed);
 		Host.Run(0.5f);
 		Assert.True(reward.gameObject.destroyed);
-		Assert.Equal("1145", label.BottleCount.text);
+		Assert.Equal("1245", label.BottleCount.text);
 	}
 
 	[Theory]
@@ -150,8 +151,11 @@ public class HuntTests : SceneTest
 			var reward = Attach(winType);
 			reward.Coints = 5;
 			Host.Run(0.5f);
+			// A coin picked up in the level, after the reward script has started.
+			Host.Attach<Coints>().ih = 5;
+			Host.Run(0.5f);
 			reward.StartCoroutine(reward.win());
-			Assert.Equal(15, PlayerPrefs.GetInt("CountB"));
+			Assert.Equal(15 + 5 * win, PlayerPrefs.GetInt("CountB"));
 			Assert.Equal(1, PlayerPrefs.GetInt(flag));
 			Assert.Equal(2 - win, reward.audioEnter.played.Count);
 			Assert.Equal(1, FadeInOut.fadeDir);
