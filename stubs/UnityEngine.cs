@@ -252,7 +252,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
+	public enum QualityLevel { Fastest, Simple, Beautiful, Fantastic }
 
 	public static class QualitySettings
 	{
