@@ -41,13 +41,13 @@ public virtual void Update ()
 if (mainCount == 3) {
 						if (mainCount3) {
 								mainCount3 = false;
-								d1();
+								ShowDinoOne();
 						}
 				}
 				if (mainCount == 2) {
 						if (mainCount2) {
 								mainCount2 = false;
-								d2();
+								ShowDinoTwo();
 						}
 				}
 	 			// Count 1 is the final stage here: the exit collider is turned off so the exit
@@ -59,18 +59,18 @@ if (mainCount == 3) {
 								DinoOFF3.active = false;
 								DinoON3.active = true;
 								LevelWin.active = true;
-								StartCoroutine(d3());
+								StartCoroutine(ShowFinalWin());
 						}
 				}
 }
 
-public virtual void d1 ()
+public virtual void ShowDinoOne ()
 {
 				DinoOFF1.active = false;
 				DinoON1.active = true;
 }
 
-public virtual void d2 ()
+public virtual void ShowDinoTwo ()
 {
 				DinoOFF2.active = false;
 				DinoON2.active = true;
@@ -80,7 +80,7 @@ public virtual void d2 ()
 /// Waits 1 second, plays the final sound, shows the banner for "NewLeng" 1 (Russian) or 2
 /// (English), then starts the vehicle timer.
 /// </summary>
-public virtual IEnumerator d3 ()
+public virtual IEnumerator ShowFinalWin ()
 {
 					yield return new WaitForSeconds(1f);
 						audioEnter.GetComponent<AudioSource>().clip = finalSound;
@@ -93,13 +93,13 @@ public virtual IEnumerator d3 ()
 						WinLevelENG.active = true;
 						WinLevelRUS.active = false;
 						}
-						StartCoroutine(win1());
+						StartCoroutine(WinCarReveal());
 }
 
 /// <summary>
 /// The exit vehicle appears 3 seconds after the banner, 4 seconds after the last pickup.
 /// </summary>
-public virtual IEnumerator win1 ()
+public virtual IEnumerator WinCarReveal ()
 {
 		yield return new WaitForSeconds(3f);
 		CarON.active = true;

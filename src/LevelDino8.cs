@@ -31,8 +31,8 @@ public static int mainCount = 4;
 
 public virtual void Start ()
 {
-		        	// Five means the count steps 5 to 4 to 3 to 2 to 1, firing d1, d2, d3 and
-		        	// finally the win.
+		        	// Five means the count steps 5 to 4 to 3 to 2 to 1, firing ShowDinoOne,
+		        	// ShowDinoTwo, ShowDinoThree and finally the win.
 		        	mainCount = 5;
     			
 }
@@ -43,19 +43,19 @@ public virtual void Update ()
 if (mainCount == 4) {
 						if (mainCount4) {
 								mainCount4 = false;
-								d1();
+								ShowDinoOne();
 						}
 				}
 				if (mainCount == 3) {
 						if (mainCount3) {
 								mainCount3 = false;
-								d2();
+								ShowDinoTwo();
 						}
 				}
 				if (mainCount == 2) {
 						if (mainCount2) {
 								mainCount2 = false;
-								d3();
+								ShowDinoThree();
 						}
 				}
 	 			// At 1 the exit collider is disabled and the fourth dinosaur is swapped before the
@@ -67,24 +67,24 @@ if (mainCount == 4) {
 								DinoOFF4.active = false;
 								DinoON4.active = true;
 								LevelWin.active = true;
-								StartCoroutine(d4());
+								StartCoroutine(ShowFinalWin());
 						}
 				}
 }
 
-public virtual void d1 ()
+public virtual void ShowDinoOne ()
 {
 				DinoOFF1.active = false;
 				DinoON1.active = true;
 }
 
-public virtual void d2 ()
+public virtual void ShowDinoTwo ()
 {
 				DinoOFF2.active = false;
 				DinoON2.active = true;
 }
 
-public virtual void d3 ()
+public virtual void ShowDinoThree ()
 {
 				DinoOFF3.active = false;
 				DinoON3.active = true;
@@ -94,7 +94,7 @@ public virtual void d3 ()
 /// 1 second delay, final sound, banner chosen by "NewLeng" (1 Russian, 2 English), then the vehicle
 /// 3 seconds later.
 /// </summary>
-public virtual IEnumerator d4 ()
+public virtual IEnumerator ShowFinalWin ()
 {
 					yield return new WaitForSeconds(1f);
 						audioEnter.GetComponent<AudioSource>().clip = finalSound;
@@ -107,10 +107,10 @@ public virtual IEnumerator d4 ()
 						WinLevelENG.active = true;
 						WinLevelRUS.active = false;
 						}
-						StartCoroutine(win1());
+						StartCoroutine(WinCarReveal());
 }
 
-public virtual IEnumerator win1 ()
+public virtual IEnumerator WinCarReveal ()
 {
 		yield return new WaitForSeconds(3f);
 		CarON.active = true;
