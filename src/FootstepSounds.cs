@@ -19,17 +19,16 @@ public class FootstepSounds : MonoBehaviour {
     public float audioStepLengthRun = 0.25f;
 
     public void  OnControllerColliderHit ( ControllerColliderHit hit  ){
-        bool go=true;
-        CharacterController controllers = GetComponent(typeof(CharacterController)) as CharacterController;
+        CharacterController controller = GetComponent<CharacterController>();
         // Walk needs speed strictly between 1 and 5; Untagged surfaces count as concrete. Speeds
         // of 1 or less, or from 5 to 6, play nothing.
-        if ( controllers.isGrounded&&controllers.velocity.magnitude < 5 && controllers.velocity.magnitude > 1 && (hit.gameObject.tag == "Concrete") && (step == go)||controllers.isGrounded&&controllers.velocity.magnitude < 5 && controllers.velocity.magnitude > 1 && (hit.gameObject.tag == "Untagged") && (step == go) ) {
+        if ( controller.isGrounded&&controller.velocity.magnitude < 5 && controller.velocity.magnitude > 1 && (hit.gameObject.tag == "Concrete") && step||controller.isGrounded&&controller.velocity.magnitude < 5 && controller.velocity.magnitude > 1 && (hit.gameObject.tag == "Untagged") && step ) {
             StartCoroutine(WalkOnConcrete());
-        }else if( controllers.isGrounded&&controllers.velocity.magnitude > 6 && (hit.gameObject.tag == "Concrete") && (step == go)||controllers.isGrounded&&controllers.velocity.magnitude > 6 && (hit.gameObject.tag == "Untagged") && (step == go)  ) {
+        }else if( controller.isGrounded&&controller.velocity.magnitude > 6 && (hit.gameObject.tag == "Concrete") && step||controller.isGrounded&&controller.velocity.magnitude > 6 && (hit.gameObject.tag == "Untagged") && step  ) {
             StartCoroutine(RunOnConcrete());
-        }else if ( controllers.isGrounded&&controllers.velocity.magnitude < 5 && controllers.velocity.magnitude > 1 && (hit.gameObject.tag == "Wood") && (step == go)  ) {
+        }else if ( controller.isGrounded&&controller.velocity.magnitude < 5 && controller.velocity.magnitude > 1 && (hit.gameObject.tag == "Wood") && step  ) {
             StartCoroutine(WalkOnWood());
-        }else if ( controllers.isGrounded&&controllers.velocity.magnitude > 6 && (hit.gameObject.tag == "Wood") && (step == go)  ) {
+        }else if ( controller.isGrounded&&controller.velocity.magnitude > 6 && (hit.gameObject.tag == "Wood") && step  ) {
             StartCoroutine(RunOnWood());
         }
     }

@@ -41,12 +41,7 @@ namespace UnityEngine
 
 		public T GetComponent<T>() where T : Component
 		{
-			return (T)GetComponent(typeof(T));
-		}
-
-		public Component GetComponent(Type type)
-		{
-			return components.Find(type.IsInstanceOfType);
+			return (T)components.Find(typeof(T).IsInstanceOfType);
 		}
 
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
@@ -61,11 +56,6 @@ namespace UnityEngine
 		public T GetComponent<T>() where T : Component
 		{
 			return gameObject.GetComponent<T>();
-		}
-
-		public Component GetComponent(Type type)
-		{
-			return gameObject.GetComponent(type);
 		}
 
 		public AudioSource audio { get { return gameObject.audio; } }
