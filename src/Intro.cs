@@ -59,15 +59,13 @@ public class Intro : MonoBehaviour
 		FadeInOut.fadeDir= 1;              
 		FadeInOut.fadeSpeed= 0.4f; 
 		yield return new WaitForSeconds(2);
-		AsyncOperation async = Application.LoadLevelAsync("start");
-		yield return async;
+		yield return Application.LoadLevelAsync("start");
 		}
 		else{
 		FadeInOut.fadeDir= 1;              
 		FadeInOut.fadeSpeed= 0.4f; 
 		yield return new WaitForSeconds(2);
-		AsyncOperation asyncc = Application.LoadLevelAsync("MainMenu");
-		yield return asyncc;
+		yield return Application.LoadLevelAsync("MainMenu");
 		}
 	}
 }

@@ -13,7 +13,6 @@ public class Load1 : MonoBehaviour
 public virtual IEnumerator Start ()
 {
 				yield return new WaitForSeconds(4f);			
-				AsyncOperation async = Application.LoadLevelAsync("Brifing");
-				yield return async;
+				yield return Application.LoadLevelAsync("Brifing");
 }
 }
